@@ -39,7 +39,7 @@ public class UFO : MonoBehaviour
         else
         {
             // Space only fires when neither A nor D is held, since they are checked first.
-            if(Input.GetKey((KeyCode.Space)))
+            if(Input.GetKey(KeyCode.Space))
             { 
                 RithRegrigidbody.AddRelativeForce(Vector3.up * speed);
                 LeftRegrigidbody.AddRelativeForce(Vector3.up * speed);
